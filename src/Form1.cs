@@ -17,7 +17,7 @@ namespace BulkSuggest
 
         List<SuggestResult> sResults;
         string savePath;
-        Settings settingsObj;
+        Settings settingsObj = new Settings();
         /// <summary>
         /// This number is compared with the integer in the remote version file. Only a larger
         /// remote number counts as an update.
