@@ -50,6 +50,7 @@ namespace BulkSuggest
             this.checkBoxSettingsSavePath = new System.Windows.Forms.CheckBox();
             this.groupBoxInfo = new System.Windows.Forms.GroupBox();
             this.linkLabelCredits = new System.Windows.Forms.LinkLabel();
+            this.buttonDonate = new System.Windows.Forms.Button();
             this.labelCredits = new System.Windows.Forms.Label();
             this.tabPageWorking = new System.Windows.Forms.TabPage();
             this.labelInfoStatus = new System.Windows.Forms.Label();
@@ -287,6 +288,7 @@ namespace BulkSuggest
             // 
             // groupBoxInfo
             // 
+            this.groupBoxInfo.Controls.Add(this.buttonDonate);
             this.groupBoxInfo.Controls.Add(this.linkLabelCredits);
             this.groupBoxInfo.Controls.Add(this.labelCredits);
             this.groupBoxInfo.Location = new System.Drawing.Point(8, 6);
@@ -306,6 +308,16 @@ namespace BulkSuggest
             this.linkLabelCredits.TabStop = true;
             this.linkLabelCredits.Text = "devsite.example";
             this.linkLabelCredits.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelCredits_LinkClicked);
+            // 
+            // buttonDonate
+            // 
+            this.buttonDonate.Location = new System.Drawing.Point(223, 104);
+            this.buttonDonate.Name = "buttonDonate";
+            this.buttonDonate.Size = new System.Drawing.Size(75, 23);
+            this.buttonDonate.TabIndex = 3;
+            this.buttonDonate.Text = "Donate";
+            this.buttonDonate.UseVisualStyleBackColor = true;
+            this.buttonDonate.Click += new System.EventHandler(this.buttonDonate_Click);
             // 
             // labelCredits
             // 
@@ -424,6 +436,7 @@ namespace BulkSuggest
         private System.Windows.Forms.Label labelCredits;
         private System.Windows.Forms.RichTextBox richTextBoxInput;
         private System.Windows.Forms.LinkLabel linkLabelCredits;
+        private System.Windows.Forms.Button buttonDonate;
         private System.Windows.Forms.Button buttonOpenFile;
         private System.Windows.Forms.Label labelInputInfo;
         private System.Windows.Forms.TabPage tabPageWorking;

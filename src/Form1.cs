@@ -334,6 +334,11 @@ namespace BulkSuggest
             System.Diagnostics.Process.Start("http://devsite.example");
         }
 
+        private void buttonDonate_Click(object sender, EventArgs e)
+        {
+            OpenPayPal();
+        }
+
         #endregion
 
         #region messages
