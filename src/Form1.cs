@@ -204,6 +204,9 @@ namespace BulkSuggest
         {
             // While working, only the progress page is visible, so the inputs cannot be changed
             // mid-run. Afterwards the two normal pages come back in their original order.
+            // Focus moves to the tab control first: Mono fails when the focused control's page is
+            // removed while the pages are cleared.
+            ActiveControl = tabControlMain;
             tabControlMain.TabPages.Clear();
             if(working) tabControlMain.TabPages.Add(tabPageWorking);
             else
