@@ -326,6 +326,8 @@ namespace BulkSuggest
         {
             // set view to normal
             RenderInterface(false);
+            // A failed request or file write ends the worker early; tell the user nothing was saved.
+            if (e.Error != null) PrintMsg("Couldn't check the keywords, no results were saved.", e.Error);
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using BulkSuggest;
+using EzAPI.Settings;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -72,8 +73,9 @@ public class CheckTests : FormTests
         Assert.All(results[2].Value, x => Assert.StartsWith("shoes a", x));
     }
 
-    [Fact]
-    public void MissingSavePathIsReportedAndNothingIsChecked()
+    // Presses "Begin check!" for "shoes" with the given save folder and waits until the two tabs
+    // are back; returns the text of the "Attention" message box shown meanwhile, or null.
+    string MessageOfCheck(string saveFolder)
     {
         string message = null;
         OnUiThread(() =>
@@ -86,12 +88,27 @@ public class CheckTests : FormTests
             }))
             {
                 Find<RichTextBox>(form, "richTextBoxInput").Text = "shoes";
-                Find<TextBox>(form, "textBoxSavePath").Text = Path.Combine(Folder, "missing");
+                Find<TextBox>(form, "textBoxSavePath").Text = saveFolder;
                 Find<Button>(form, "buttonCheck").PerformClick();
+                PumpUntil(() => message != null, 10);
                 Assert.Equal(new[] { "Control", "Info & Settings" }, Tabs(form));
             }
         });
-        Assert.StartsWith("Save path isn't valid", message);
+        return message;
+    }
+
+    [Fact]
+    public void MissingSavePathIsReportedAndNothingIsChecked()
+    {
+        Assert.StartsWith("Save path isn't valid", MessageOfCheck(Path.Combine(Folder, "missing")));
+        Assert.Empty(Directory.GetFileSystemEntries(Folder));
+    }
+
+    [Fact]
+    public void FailedServiceRequestIsReportedAndNothingIsSaved()
+    {
+        SettingsHelper.SetAppSetting("suggest_url", "http://127.0.0.1:" + StandIn.Port + "/missing?q=");
+        Assert.StartsWith("Couldn't check the keywords", MessageOfCheck(Folder));
         Assert.Empty(Directory.GetFileSystemEntries(Folder));
     }
 }
