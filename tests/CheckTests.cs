@@ -73,8 +73,8 @@ public class CheckTests : FormTests
         Assert.All(results[2].Value, x => Assert.StartsWith("shoes a", x));
     }
 
-    // Presses "Begin check!" for "shoes" with the given save folder and waits until the two tabs
-    // are back; returns the text of the "Attention" message box shown meanwhile, or null.
+    // Presses "Begin check!" for "shoes" with the given save folder, waits up to 10 s for the
+    // "Attention" message box, checks that the two tabs are back and returns the box's text, or null.
     string MessageOfCheck(string saveFolder)
     {
         string message = null;
