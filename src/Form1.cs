@@ -254,9 +254,8 @@ namespace BulkSuggest
             {
                 var xDoc = new XDocument();
                 var root = new XElement("root");
-                foreach (var s in sResults)
+                foreach (var res in sResults)
                 {
-                    var res = s;
                     var xElement = new XElement("keyword", res.Suggests.Select(x => new XElement("suggest", x)));
                     xElement.SetAttributeValue("name", res.Keyword);
                     root.Add(xElement);
@@ -271,9 +270,8 @@ namespace BulkSuggest
                 if (format == "csv")
                     sw.WriteLine("Keyword;Suggested Keyword");
 
-                foreach (var s in sResults)
+                foreach (var res in sResults)
                 {
-                    var res = s;
                     string res_str = string.Empty;
 
                     if (format == "csv")
