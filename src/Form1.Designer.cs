@@ -178,7 +178,7 @@ namespace BulkSuggest
             this.radioButtonTXT.TabStop = true;
             this.radioButtonTXT.Text = "TXT";
             this.radioButtonTXT.UseVisualStyleBackColor = true;
-            this.radioButtonTXT.CheckedChanged += new System.EventHandler(this.radioButtonXml_CheckedChanged);
+            this.radioButtonTXT.CheckedChanged += new System.EventHandler(this.radioButtonFormat_CheckedChanged);
             // 
             // radioButtonCSV
             // 
@@ -190,7 +190,7 @@ namespace BulkSuggest
             this.radioButtonCSV.TabStop = true;
             this.radioButtonCSV.Text = "CSV";
             this.radioButtonCSV.UseVisualStyleBackColor = true;
-            this.radioButtonCSV.CheckedChanged += new System.EventHandler(this.radioButtonXml_CheckedChanged);
+            this.radioButtonCSV.CheckedChanged += new System.EventHandler(this.radioButtonFormat_CheckedChanged);
             // 
             // radioButtonXml
             // 
@@ -203,7 +203,7 @@ namespace BulkSuggest
             this.radioButtonXml.TabStop = true;
             this.radioButtonXml.Text = "XML";
             this.radioButtonXml.UseVisualStyleBackColor = true;
-            this.radioButtonXml.CheckedChanged += new System.EventHandler(this.radioButtonXml_CheckedChanged);
+            this.radioButtonXml.CheckedChanged += new System.EventHandler(this.radioButtonFormat_CheckedChanged);
             // 
             // tabControlMain
             // 
@@ -262,7 +262,7 @@ namespace BulkSuggest
             this.checkBoxSettingsUpdate.TabIndex = 2;
             this.checkBoxSettingsUpdate.Text = "Check for updates on startup";
             this.checkBoxSettingsUpdate.UseVisualStyleBackColor = true;
-            this.checkBoxSettingsUpdate.CheckedChanged += new System.EventHandler(this.checkBoxSettingsExportFormat_CheckedChanged);
+            this.checkBoxSettingsUpdate.CheckedChanged += new System.EventHandler(this.checkBoxSetting_CheckedChanged);
             // 
             // checkBoxSettingsExportFormat
             // 
@@ -273,7 +273,7 @@ namespace BulkSuggest
             this.checkBoxSettingsExportFormat.TabIndex = 1;
             this.checkBoxSettingsExportFormat.Text = "Keep last export format";
             this.checkBoxSettingsExportFormat.UseVisualStyleBackColor = true;
-            this.checkBoxSettingsExportFormat.CheckedChanged += new System.EventHandler(this.checkBoxSettingsExportFormat_CheckedChanged);
+            this.checkBoxSettingsExportFormat.CheckedChanged += new System.EventHandler(this.checkBoxSetting_CheckedChanged);
             // 
             // checkBoxSettingsSavePath
             // 
@@ -284,7 +284,7 @@ namespace BulkSuggest
             this.checkBoxSettingsSavePath.TabIndex = 0;
             this.checkBoxSettingsSavePath.Text = "Keep last save path";
             this.checkBoxSettingsSavePath.UseVisualStyleBackColor = true;
-            this.checkBoxSettingsSavePath.CheckedChanged += new System.EventHandler(this.checkBoxSettingsExportFormat_CheckedChanged);
+            this.checkBoxSettingsSavePath.CheckedChanged += new System.EventHandler(this.checkBoxSetting_CheckedChanged);
             // 
             // groupBoxInfo
             // 
@@ -383,7 +383,7 @@ namespace BulkSuggest
             this.checkBoxMultiply.TabIndex = 5;
             this.checkBoxMultiply.Text = "Generate \"keyword + a-z0-9\"-keywords";
             this.checkBoxMultiply.UseVisualStyleBackColor = true;
-            this.checkBoxMultiply.CheckedChanged += new System.EventHandler(this.checkBoxSettingsExportFormat_CheckedChanged);
+            this.checkBoxMultiply.CheckedChanged += new System.EventHandler(this.checkBoxSetting_CheckedChanged);
             // 
             // toolTipMultiply
             // 

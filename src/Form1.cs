@@ -408,7 +408,7 @@ namespace BulkSuggest
         }
 
         // change a setting 
-        private void checkBoxSettingsExportFormat_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxSetting_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox chk = sender as CheckBox;
 
@@ -429,7 +429,7 @@ namespace BulkSuggest
         }
 
         // change default export format
-        private void radioButtonXml_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonFormat_CheckedChanged(object sender, EventArgs e)
         {
             // All three radio buttons share this handler. It fires for the button being unchecked
             // as well, so it reads whichever button is checked instead of using sender.
